@@ -93,6 +93,7 @@ namespace ConfigurationEditor.UI
 
         protected override void OnActivated(EventArgs e)
         {
+            base.OnActivated(e);
             // Re-selects the current tab each time the form is activated, so its page is shown
             // again.
             m_scalableTabbedPanel.SelectTabPage(m_scalableTabbedPanel.SelectedTabPageIndex);

@@ -66,9 +66,9 @@ namespace ConfigurationEditor.View
 		/// </summary>
 		protected void InitializeGrayBalanceTintArray()
 		{
-            m_tGBTints1 = m_dataSource.LoadDefaultGrayBalancePercents(EGrayBalanceType.NEUTRAL_60_40);
-			m_tGBTints2 = m_dataSource.LoadDefaultGrayBalancePercents(EGrayBalanceType.NEUTRAL_60_30);
-			m_tGBTints3 = m_dataSource.LoadDefaultGrayBalancePercents(EGrayBalanceType.NEUTRAL_54_35);
+            m_tGBTints1 = m_dataSource.LoadDefaultGrayBalancePercents(EGrayBalanceType.N0_75);
+			m_tGBTints2 = m_dataSource.LoadDefaultGrayBalancePercents(EGrayBalanceType.N1_14_45);
+			m_tGBTints3 = m_dataSource.LoadDefaultGrayBalancePercents(EGrayBalanceType.N1_22);
 		}
 
 		/// <summary>
@@ -89,9 +89,9 @@ namespace ConfigurationEditor.View
 				m_pnlSystemTints.SetTintVisible(iTintIndex + 1, false);
 				m_pnlSystemTints.SetTintValue(iTintIndex + 1, 1);
 			}
-			m_pnlSystemTints.SetGrayBalance(m_tGBTints1, EGrayBalanceType.NEUTRAL_60_40);
-			m_pnlSystemTints.SetGrayBalance(m_tGBTints2, EGrayBalanceType.NEUTRAL_60_30);
-			m_pnlSystemTints.SetGrayBalance(m_tGBTints3, EGrayBalanceType.NEUTRAL_54_35);
+			m_pnlSystemTints.SetGrayBalance(m_tGBTints1, EGrayBalanceType.N0_75);
+			m_pnlSystemTints.SetGrayBalance(m_tGBTints2, EGrayBalanceType.N1_14_45);
+			m_pnlSystemTints.SetGrayBalance(m_tGBTints3, EGrayBalanceType.N1_22);
 		}
 
 		/// <summary>
@@ -167,11 +167,11 @@ namespace ConfigurationEditor.View
 			{
 				// Each gray-balance type maps to one of three fields; any other value throws, and
 				// the message is looked up through the resource bundle.
-				case ATSIICore.Targets.EGrayBalanceType.NEUTRAL_60_40:
+				case ATSIICore.Targets.EGrayBalanceType.N0_75:
 					return m_tGBTints1;
-				case ATSIICore.Targets.EGrayBalanceType.NEUTRAL_60_30:
+				case ATSIICore.Targets.EGrayBalanceType.N1_14_45:
 					return m_tGBTints2;
-				case ATSIICore.Targets.EGrayBalanceType.NEUTRAL_54_35:
+				case ATSIICore.Targets.EGrayBalanceType.N1_22:
 					return m_tGBTints3;
 				default:
 					throw new ArgumentException(ResourceBundleConfigurationEditor.GetResourceBundleConfigurationEditor().GetString("Not a valid GrayBalanceType"), "eGrayBalanceType");
@@ -185,13 +185,13 @@ namespace ConfigurationEditor.View
 		{
 			switch (eGrayBalanceType)
 			{
-				case ATSIICore.Targets.EGrayBalanceType.NEUTRAL_60_40:
+				case ATSIICore.Targets.EGrayBalanceType.N0_75:
 					m_tGBTints1 = tGBTintValues;
 					return;
-				case ATSIICore.Targets.EGrayBalanceType.NEUTRAL_60_30:
+				case ATSIICore.Targets.EGrayBalanceType.N1_14_45:
 					m_tGBTints2 = tGBTintValues;
 					return;
-				case ATSIICore.Targets.EGrayBalanceType.NEUTRAL_54_35:
+				case ATSIICore.Targets.EGrayBalanceType.N1_22:
 					m_tGBTints3 = tGBTintValues;
 					return;
 				default:

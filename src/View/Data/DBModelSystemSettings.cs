@@ -1,14 +1,3 @@
-using ATSIICore.Device.Settings;
-using ATSIICore.Data.Interface;
-using ATSIICore.Device.Interface;
-using ATSIICore.Exceptions;
-using ATSIICore.MeasurementSystem;
-using ATSIICore.Color;
-using ATSIICore.Parsers;
-using ATSIICore.Device.UI.ErrorStatus;
-using ATSIICore.Color.Grayness;
-using ATSIICore.Color.ColorantSeparation;
-using ATSIICore.Data.PrintingConditions;
 using XRite.ColorEnumerations;
 
 namespace ConfigurationEditor.View.Data

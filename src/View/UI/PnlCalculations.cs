@@ -1,15 +1,8 @@
 using XRite.Localization;
-using XRite.XRiteColor;
 using System;
 using XRite.UI;
 using XRite.UI.Scalable.Control;
-using ATSII.DialogProxy;
-using ATSIICore.Specification;
-using XRite.Utilities;
 using XRite.Help;
-using XRite.Help.UserControls;
-using ATSIICore.UI.UserControls;
-using ATSIICore.VST;
 using ATSIICore.TargetTolerance;
 using ATSIICore.UI;
 using System.Windows.Forms;

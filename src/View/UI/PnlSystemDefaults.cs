@@ -8,7 +8,6 @@ using XRite.Help;
 using XRite.UI.Enums;
 using XRite.UI.Scalable;
 using XRite.ColorEnumerations;
-using XRite.ColorScienceUtilities;
 using XRite.Localization;
 
 using ATSIICore.TargetTolerance;
@@ -140,11 +139,11 @@ namespace ConfigurationEditor.View.UI
 		// Calculation selection event
 		//
 		//===================================================================================
-		public delegate void CalculationSelectedEventHandler(XRite.ColorScienceUtilities.ECalculationType eCalculationType);
+		public delegate void CalculationSelectedEventHandler(ECalculationType eCalculationType);
 
 		public event CalculationSelectedEventHandler eCalculationSelectedEventHandler = null;
 
-		private void CalculationSelected(XRite.ColorScienceUtilities.ECalculationType eCalculationType)
+		private void CalculationSelected(ECalculationType eCalculationType)
 		{
 			// The event starts as null and stays null until someone subscribes. Without this
 			// check, a selection with no listener would throw.
@@ -160,7 +159,7 @@ namespace ConfigurationEditor.View.UI
 		//
 		//===================================================================================
 
-		public virtual void SelectCalculationControl(XRite.ColorScienceUtilities.ECalculationType eCalculationType)
+		public virtual void SelectCalculationControl(ECalculationType eCalculationType)
 		{
 			// Selection is handled entirely by the inner panel.
 			m_pnlCalculations.SelectCalculationControl(eCalculationType);

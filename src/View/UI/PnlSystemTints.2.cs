@@ -4,8 +4,8 @@ namespace ConfigurationEditor.View.UI
     using System.Drawing;
     using System.Resources;
     using System.Windows.Forms;
-    using AlraLio.UI;
-    using AlraLio.UI.Scalable.Control;
+    using XRite.UI;
+    using XRite.UI.Scalable.Control;
 
     public partial class PnlSystemTints : ScalablePanel
     {
@@ -42,10 +42,10 @@ namespace ConfigurationEditor.View.UI
             this.m_btnTint3.TextXOffset = (int) manager.GetObject("m_btnTint3.TextXOffset");
             this.m_btnTint3.TransparentColor = Color.FromArgb(0xff, 0, 0);
             this.m_btnTint3.Visible = (bool) manager.GetObject("m_btnTint3.Visible");
-            this.m_btnTint3.AlraLioFontSize = EFontSize.SMALL;
-            this.m_btnTint3.AlraLioFontStyle = EFontStyle.NORMAL;
-            this.m_btnTint3.AlraLioFontType = EFontType.ALRALIO_GENERAL;
-            this.m_btnTint3.eValueChanged += new AlraLio.UI.Scalable.Control.BtnNumericEditable.ValueChangedDelegate(this.OnTint3Changed);
+            this.m_btnTint3.XRiteFontSize = EFontSize.SMALL;
+            this.m_btnTint3.XRiteFontStyle = EFontStyle.NORMAL;
+            this.m_btnTint3.XRiteFontType = EFontType.XRITE_GENERAL;
+            this.m_btnTint3.eValueChanged += new XRite.UI.Scalable.Control.BtnNumericEditable.ValueChangedDelegate(this.OnTint3Changed);
             this.m_btnTint2.AccessibleDescription = manager.GetString("m_btnTint2.AccessibleDescription");
             this.m_btnTint2.AccessibleName = manager.GetString("m_btnTint2.AccessibleName");
             this.m_btnTint2.Anchor = (AnchorStyles) manager.GetObject("m_btnTint2.Anchor");
@@ -75,10 +75,10 @@ namespace ConfigurationEditor.View.UI
             this.m_btnTint2.TextXOffset = (int) manager.GetObject("m_btnTint2.TextXOffset");
             this.m_btnTint2.TransparentColor = Color.FromArgb(0xff, 0, 0);
             this.m_btnTint2.Visible = (bool) manager.GetObject("m_btnTint2.Visible");
-            this.m_btnTint2.AlraLioFontSize = EFontSize.SMALL;
-            this.m_btnTint2.AlraLioFontStyle = EFontStyle.NORMAL;
-            this.m_btnTint2.AlraLioFontType = EFontType.ALRALIO_GENERAL;
-            this.m_btnTint2.eValueChanged += new AlraLio.UI.Scalable.Control.BtnNumericEditable.ValueChangedDelegate(this.OnTint2Changed);
+            this.m_btnTint2.XRiteFontSize = EFontSize.SMALL;
+            this.m_btnTint2.XRiteFontStyle = EFontStyle.NORMAL;
+            this.m_btnTint2.XRiteFontType = EFontType.XRITE_GENERAL;
+            this.m_btnTint2.eValueChanged += new XRite.UI.Scalable.Control.BtnNumericEditable.ValueChangedDelegate(this.OnTint2Changed);
             this.m_btnTint1.AccessibleDescription = manager.GetString("m_btnTint1.AccessibleDescription");
             this.m_btnTint1.AccessibleName = manager.GetString("m_btnTint1.AccessibleName");
             this.m_btnTint1.Anchor = (AnchorStyles) manager.GetObject("m_btnTint1.Anchor");
@@ -108,10 +108,10 @@ namespace ConfigurationEditor.View.UI
             this.m_btnTint1.TextXOffset = (int) manager.GetObject("m_btnTint1.TextXOffset");
             this.m_btnTint1.TransparentColor = Color.FromArgb(0xff, 0, 0);
             this.m_btnTint1.Visible = (bool) manager.GetObject("m_btnTint1.Visible");
-            this.m_btnTint1.AlraLioFontSize = EFontSize.SMALL;
-            this.m_btnTint1.AlraLioFontStyle = EFontStyle.NORMAL;
-            this.m_btnTint1.AlraLioFontType = EFontType.ALRALIO_GENERAL;
-            this.m_btnTint1.eValueChanged += new AlraLio.UI.Scalable.Control.BtnNumericEditable.ValueChangedDelegate(this.OnTint1Changed);
+            this.m_btnTint1.XRiteFontSize = EFontSize.SMALL;
+            this.m_btnTint1.XRiteFontStyle = EFontStyle.NORMAL;
+            this.m_btnTint1.XRiteFontType = EFontType.XRITE_GENERAL;
+            this.m_btnTint1.eValueChanged += new XRite.UI.Scalable.Control.BtnNumericEditable.ValueChangedDelegate(this.OnTint1Changed);
             this.m_gbGrayBalanceTints.AccessibleDescription = manager.GetString("m_gbGrayBalanceTints.AccessibleDescription");
             this.m_gbGrayBalanceTints.AccessibleName = manager.GetString("m_gbGrayBalanceTints.AccessibleName");
             this.m_gbGrayBalanceTints.Anchor = (AnchorStyles) manager.GetObject("m_gbGrayBalanceTints.Anchor");
@@ -157,8 +157,8 @@ namespace ConfigurationEditor.View.UI
             this.m_gbGrayBalanceTints.TabStop = false;
             this.m_gbGrayBalanceTints.Text = manager.GetString("m_gbGrayBalanceTints.Text");
             this.m_gbGrayBalanceTints.Visible = (bool) manager.GetObject("m_gbGrayBalanceTints.Visible");
-            this.m_gbGrayBalanceTints.AlraLioFontSize = EFontSize.SMALL;
-            this.m_gbGrayBalanceTints.AlraLioFontType = EFontType.ALRALIO_GENERAL;
+            this.m_gbGrayBalanceTints.XRiteFontSize = EFontSize.SMALL;
+            this.m_gbGrayBalanceTints.XRiteFontType = EFontType.XRITE_GENERAL;
             this.m_lblInk3.AccessibleDescription = manager.GetString("m_lblInk3.AccessibleDescription");
             this.m_lblInk3.AccessibleName = manager.GetString("m_lblInk3.AccessibleName");
             this.m_lblInk3.Anchor = (AnchorStyles) manager.GetObject("m_lblInk3.Anchor");
@@ -183,8 +183,8 @@ namespace ConfigurationEditor.View.UI
             this.m_lblInk3.Text = manager.GetString("m_lblInk3.Text");
             this.m_lblInk3.TextAlign = (ContentAlignment) manager.GetObject("m_lblInk3.TextAlign");
             this.m_lblInk3.Visible = (bool) manager.GetObject("m_lblInk3.Visible");
-            this.m_lblInk3.AlraLioFontSize = EFontSize.SMALL;
-            this.m_lblInk3.AlraLioFontType = EFontType.ALRALIO_GENERAL;
+            this.m_lblInk3.XRiteFontSize = EFontSize.SMALL;
+            this.m_lblInk3.XRiteFontType = EFontType.XRITE_GENERAL;
             this.m_lblInk2.AccessibleDescription = manager.GetString("m_lblInk2.AccessibleDescription");
             this.m_lblInk2.AccessibleName = manager.GetString("m_lblInk2.AccessibleName");
             this.m_lblInk2.Anchor = (AnchorStyles) manager.GetObject("m_lblInk2.Anchor");
@@ -209,8 +209,8 @@ namespace ConfigurationEditor.View.UI
             this.m_lblInk2.Text = manager.GetString("m_lblInk2.Text");
             this.m_lblInk2.TextAlign = (ContentAlignment) manager.GetObject("m_lblInk2.TextAlign");
             this.m_lblInk2.Visible = (bool) manager.GetObject("m_lblInk2.Visible");
-            this.m_lblInk2.AlraLioFontSize = EFontSize.SMALL;
-            this.m_lblInk2.AlraLioFontType = EFontType.ALRALIO_GENERAL;
+            this.m_lblInk2.XRiteFontSize = EFontSize.SMALL;
+            this.m_lblInk2.XRiteFontType = EFontType.XRITE_GENERAL;
             this.m_lblInk1.AccessibleDescription = manager.GetString("m_lblInk1.AccessibleDescription");
             this.m_lblInk1.AccessibleName = manager.GetString("m_lblInk1.AccessibleName");
             this.m_lblInk1.Anchor = (AnchorStyles) manager.GetObject("m_lblInk1.Anchor");
@@ -235,8 +235,8 @@ namespace ConfigurationEditor.View.UI
             this.m_lblInk1.Text = manager.GetString("m_lblInk1.Text");
             this.m_lblInk1.TextAlign = (ContentAlignment) manager.GetObject("m_lblInk1.TextAlign");
             this.m_lblInk1.Visible = (bool) manager.GetObject("m_lblInk1.Visible");
-            this.m_lblInk1.AlraLioFontSize = EFontSize.SMALL;
-            this.m_lblInk1.AlraLioFontType = EFontType.ALRALIO_GENERAL;
+            this.m_lblInk1.XRiteFontSize = EFontSize.SMALL;
+            this.m_lblInk1.XRiteFontType = EFontType.XRITE_GENERAL;
             this.m_lblGBPercent33.AccessibleDescription = manager.GetString("m_lblGBPercent33.AccessibleDescription");
             this.m_lblGBPercent33.AccessibleName = manager.GetString("m_lblGBPercent33.AccessibleName");
             this.m_lblGBPercent33.Anchor = (AnchorStyles) manager.GetObject("m_lblGBPercent33.Anchor");
@@ -261,8 +261,8 @@ namespace ConfigurationEditor.View.UI
             this.m_lblGBPercent33.Text = manager.GetString("m_lblGBPercent33.Text");
             this.m_lblGBPercent33.TextAlign = (ContentAlignment) manager.GetObject("m_lblGBPercent33.TextAlign");
             this.m_lblGBPercent33.Visible = (bool) manager.GetObject("m_lblGBPercent33.Visible");
-            this.m_lblGBPercent33.AlraLioFontSize = EFontSize.XSMALL;
-            this.m_lblGBPercent33.AlraLioFontType = EFontType.ALRALIO_GENERAL;
+            this.m_lblGBPercent33.XRiteFontSize = EFontSize.XSMALL;
+            this.m_lblGBPercent33.XRiteFontType = EFontType.XRITE_GENERAL;
             this.m_btnGBPercent33.AccessibleDescription = manager.GetString("m_btnGBPercent33.AccessibleDescription");
             this.m_btnGBPercent33.AccessibleName = manager.GetString("m_btnGBPercent33.AccessibleName");
             this.m_btnGBPercent33.Anchor = (AnchorStyles) manager.GetObject("m_btnGBPercent33.Anchor");
@@ -292,10 +292,10 @@ namespace ConfigurationEditor.View.UI
             this.m_btnGBPercent33.TextXOffset = (int) manager.GetObject("m_btnGBPercent33.TextXOffset");
             this.m_btnGBPercent33.TransparentColor = Color.FromArgb(0xff, 0, 0);
             this.m_btnGBPercent33.Visible = (bool) manager.GetObject("m_btnGBPercent33.Visible");
-            this.m_btnGBPercent33.AlraLioFontSize = EFontSize.SMALL;
-            this.m_btnGBPercent33.AlraLioFontStyle = EFontStyle.NORMAL;
-            this.m_btnGBPercent33.AlraLioFontType = EFontType.ALRALIO_GENERAL;
-            this.m_btnGBPercent33.eValueChanged += new AlraLio.UI.Scalable.Control.BtnNumericEditable.ValueChangedDelegate(this.OnGrayBalance3Tint3Changed);
+            this.m_btnGBPercent33.XRiteFontSize = EFontSize.SMALL;
+            this.m_btnGBPercent33.XRiteFontStyle = EFontStyle.NORMAL;
+            this.m_btnGBPercent33.XRiteFontType = EFontType.XRITE_GENERAL;
+            this.m_btnGBPercent33.eValueChanged += new XRite.UI.Scalable.Control.BtnNumericEditable.ValueChangedDelegate(this.OnGrayBalance3Tint3Changed);
             this.m_lblGBPercent32.AccessibleDescription = manager.GetString("m_lblGBPercent32.AccessibleDescription");
             this.m_lblGBPercent32.AccessibleName = manager.GetString("m_lblGBPercent32.AccessibleName");
             this.m_lblGBPercent32.Anchor = (AnchorStyles) manager.GetObject("m_lblGBPercent32.Anchor");
@@ -320,8 +320,8 @@ namespace ConfigurationEditor.View.UI
             this.m_lblGBPercent32.Text = manager.GetString("m_lblGBPercent32.Text");
             this.m_lblGBPercent32.TextAlign = (ContentAlignment) manager.GetObject("m_lblGBPercent32.TextAlign");
             this.m_lblGBPercent32.Visible = (bool) manager.GetObject("m_lblGBPercent32.Visible");
-            this.m_lblGBPercent32.AlraLioFontSize = EFontSize.XSMALL;
-            this.m_lblGBPercent32.AlraLioFontType = EFontType.ALRALIO_GENERAL;
+            this.m_lblGBPercent32.XRiteFontSize = EFontSize.XSMALL;
+            this.m_lblGBPercent32.XRiteFontType = EFontType.XRITE_GENERAL;
             this.m_btnGBPercent32.AccessibleDescription = manager.GetString("m_btnGBPercent32.AccessibleDescription");
             this.m_btnGBPercent32.AccessibleName = manager.GetString("m_btnGBPercent32.AccessibleName");
             this.m_btnGBPercent32.Anchor = (AnchorStyles) manager.GetObject("m_btnGBPercent32.Anchor");
@@ -351,10 +351,10 @@ namespace ConfigurationEditor.View.UI
             this.m_btnGBPercent32.TextXOffset = (int) manager.GetObject("m_btnGBPercent32.TextXOffset");
             this.m_btnGBPercent32.TransparentColor = Color.FromArgb(0xff, 0, 0);
             this.m_btnGBPercent32.Visible = (bool) manager.GetObject("m_btnGBPercent32.Visible");
-            this.m_btnGBPercent32.AlraLioFontSize = EFontSize.SMALL;
-            this.m_btnGBPercent32.AlraLioFontStyle = EFontStyle.NORMAL;
-            this.m_btnGBPercent32.AlraLioFontType = EFontType.ALRALIO_GENERAL;
-            this.m_btnGBPercent32.eValueChanged += new AlraLio.UI.Scalable.Control.BtnNumericEditable.ValueChangedDelegate(this.OnGrayBalance3Tint2Changed);
+            this.m_btnGBPercent32.XRiteFontSize = EFontSize.SMALL;
+            this.m_btnGBPercent32.XRiteFontStyle = EFontStyle.NORMAL;
+            this.m_btnGBPercent32.XRiteFontType = EFontType.XRITE_GENERAL;
+            this.m_btnGBPercent32.eValueChanged += new XRite.UI.Scalable.Control.BtnNumericEditable.ValueChangedDelegate(this.OnGrayBalance3Tint2Changed);
             this.m_lblGBPercent31.AccessibleDescription = manager.GetString("m_lblGBPercent31.AccessibleDescription");
             this.m_lblGBPercent31.AccessibleName = manager.GetString("m_lblGBPercent31.AccessibleName");
             this.m_lblGBPercent31.Anchor = (AnchorStyles) manager.GetObject("m_lblGBPercent31.Anchor");
@@ -379,8 +379,8 @@ namespace ConfigurationEditor.View.UI
             this.m_lblGBPercent31.Text = manager.GetString("m_lblGBPercent31.Text");
             this.m_lblGBPercent31.TextAlign = (ContentAlignment) manager.GetObject("m_lblGBPercent31.TextAlign");
             this.m_lblGBPercent31.Visible = (bool) manager.GetObject("m_lblGBPercent31.Visible");
-            this.m_lblGBPercent31.AlraLioFontSize = EFontSize.XSMALL;
-            this.m_lblGBPercent31.AlraLioFontType = EFontType.ALRALIO_GENERAL;
+            this.m_lblGBPercent31.XRiteFontSize = EFontSize.XSMALL;
+            this.m_lblGBPercent31.XRiteFontType = EFontType.XRITE_GENERAL;
             this.m_lblGrayBalance3.AccessibleDescription = manager.GetString("m_lblGrayBalance3.AccessibleDescription");
             this.m_lblGrayBalance3.AccessibleName = manager.GetString("m_lblGrayBalance3.AccessibleName");
             this.m_lblGrayBalance3.Anchor = (AnchorStyles) manager.GetObject("m_lblGrayBalance3.Anchor");
@@ -405,8 +405,8 @@ namespace ConfigurationEditor.View.UI
             this.m_lblGrayBalance3.Text = manager.GetString("m_lblGrayBalance3.Text");
             this.m_lblGrayBalance3.TextAlign = (ContentAlignment) manager.GetObject("m_lblGrayBalance3.TextAlign");
             this.m_lblGrayBalance3.Visible = (bool) manager.GetObject("m_lblGrayBalance3.Visible");
-            this.m_lblGrayBalance3.AlraLioFontSize = EFontSize.SMALL;
-            this.m_lblGrayBalance3.AlraLioFontType = EFontType.ALRALIO_GENERAL;
+            this.m_lblGrayBalance3.XRiteFontSize = EFontSize.SMALL;
+            this.m_lblGrayBalance3.XRiteFontType = EFontType.XRITE_GENERAL;
             this.m_btnGBPercent31.AccessibleDescription = manager.GetString("m_btnGBPercent31.AccessibleDescription");
             this.m_btnGBPercent31.AccessibleName = manager.GetString("m_btnGBPercent31.AccessibleName");
             this.m_btnGBPercent31.Anchor = (AnchorStyles) manager.GetObject("m_btnGBPercent31.Anchor");
@@ -436,10 +436,10 @@ namespace ConfigurationEditor.View.UI
             this.m_btnGBPercent31.TextXOffset = (int) manager.GetObject("m_btnGBPercent31.TextXOffset");
             this.m_btnGBPercent31.TransparentColor = Color.FromArgb(0xff, 0, 0);
             this.m_btnGBPercent31.Visible = (bool) manager.GetObject("m_btnGBPercent31.Visible");
-            this.m_btnGBPercent31.AlraLioFontSize = EFontSize.SMALL;
-            this.m_btnGBPercent31.AlraLioFontStyle = EFontStyle.NORMAL;
-            this.m_btnGBPercent31.AlraLioFontType = EFontType.ALRALIO_GENERAL;
-            this.m_btnGBPercent31.eValueChanged += new AlraLio.UI.Scalable.Control.BtnNumericEditable.ValueChangedDelegate(this.OnGrayBalance3Tint1Changed);
+            this.m_btnGBPercent31.XRiteFontSize = EFontSize.SMALL;
+            this.m_btnGBPercent31.XRiteFontStyle = EFontStyle.NORMAL;
+            this.m_btnGBPercent31.XRiteFontType = EFontType.XRITE_GENERAL;
+            this.m_btnGBPercent31.eValueChanged += new XRite.UI.Scalable.Control.BtnNumericEditable.ValueChangedDelegate(this.OnGrayBalance3Tint1Changed);
             this.m_lblGBPercent23.AccessibleDescription = manager.GetString("m_lblGBPercent23.AccessibleDescription");
             this.m_lblGBPercent23.AccessibleName = manager.GetString("m_lblGBPercent23.AccessibleName");
             this.m_lblGBPercent23.Anchor = (AnchorStyles) manager.GetObject("m_lblGBPercent23.Anchor");
@@ -464,8 +464,8 @@ namespace ConfigurationEditor.View.UI
             this.m_lblGBPercent23.Text = manager.GetString("m_lblGBPercent23.Text");
             this.m_lblGBPercent23.TextAlign = (ContentAlignment) manager.GetObject("m_lblGBPercent23.TextAlign");
             this.m_lblGBPercent23.Visible = (bool) manager.GetObject("m_lblGBPercent23.Visible");
-            this.m_lblGBPercent23.AlraLioFontSize = EFontSize.XSMALL;
-            this.m_lblGBPercent23.AlraLioFontType = EFontType.ALRALIO_GENERAL;
+            this.m_lblGBPercent23.XRiteFontSize = EFontSize.XSMALL;
+            this.m_lblGBPercent23.XRiteFontType = EFontType.XRITE_GENERAL;
             this.m_btnGBPercent23.AccessibleDescription = manager.GetString("m_btnGBPercent23.AccessibleDescription");
             this.m_btnGBPercent23.AccessibleName = manager.GetString("m_btnGBPercent23.AccessibleName");
             this.m_btnGBPercent23.Anchor = (AnchorStyles) manager.GetObject("m_btnGBPercent23.Anchor");
@@ -495,10 +495,10 @@ namespace ConfigurationEditor.View.UI
             this.m_btnGBPercent23.TextXOffset = (int) manager.GetObject("m_btnGBPercent23.TextXOffset");
             this.m_btnGBPercent23.TransparentColor = Color.FromArgb(0xff, 0, 0);
             this.m_btnGBPercent23.Visible = (bool) manager.GetObject("m_btnGBPercent23.Visible");
-            this.m_btnGBPercent23.AlraLioFontSize = EFontSize.SMALL;
-            this.m_btnGBPercent23.AlraLioFontStyle = EFontStyle.NORMAL;
-            this.m_btnGBPercent23.AlraLioFontType = EFontType.ALRALIO_GENERAL;
-            this.m_btnGBPercent23.eValueChanged += new AlraLio.UI.Scalable.Control.BtnNumericEditable.ValueChangedDelegate(this.OnGrayBalance2Tint3Changed);
+            this.m_btnGBPercent23.XRiteFontSize = EFontSize.SMALL;
+            this.m_btnGBPercent23.XRiteFontStyle = EFontStyle.NORMAL;
+            this.m_btnGBPercent23.XRiteFontType = EFontType.XRITE_GENERAL;
+            this.m_btnGBPercent23.eValueChanged += new XRite.UI.Scalable.Control.BtnNumericEditable.ValueChangedDelegate(this.OnGrayBalance2Tint3Changed);
             this.m_lblGBPercent22.AccessibleDescription = manager.GetString("m_lblGBPercent22.AccessibleDescription");
             this.m_lblGBPercent22.AccessibleName = manager.GetString("m_lblGBPercent22.AccessibleName");
             this.m_lblGBPercent22.Anchor = (AnchorStyles) manager.GetObject("m_lblGBPercent22.Anchor");
@@ -523,7 +523,7 @@ namespace ConfigurationEditor.View.UI
             this.m_lblGBPercent22.Text = manager.GetString("m_lblGBPercent22.Text");
             this.m_lblGBPercent22.TextAlign = (ContentAlignment) manager.GetObject("m_lblGBPercent22.TextAlign");
             this.m_lblGBPercent22.Visible = (bool) manager.GetObject("m_lblGBPercent22.Visible");
-            this.m_lblGBPercent22.AlraLioFontSize = EFontSize.XSMALL;
+            this.m_lblGBPercent22.XRiteFontSize = EFontSize.XSMALL;
         }
     }
 }

@@ -1,11 +1,7 @@
 using System;
 using System.Windows.Forms;
 using XRite.UI.Scalable.Control;
-using XRite.UI.Scalable.Input;
-using ATSII = ATSIICore.Color.Conversion.AtsiiClass;
 using ATSIICore.Targets;
-using XRite.UIUtilities.Diagnostics;
-using XRite.UIUtilities.Localization;
 
 namespace ConfigurationEditor.View.UI
 {

@@ -1,0 +1,78 @@
+// Stands in for the maker's message box helper (GenericGUI.Shower) and resource bundles
+// (XRite.Localization.ResourceBundle). Written from ConfigurationEditor's callers.
+using System;
+using System.Globalization;
+using System.Resources;
+using System.Windows.Forms;
+
+namespace GenericGUI
+{
+    /// <summary>
+    /// Shows messages in message boxes owned by its form. The methods can be overridden, so that a
+    /// caller can record the messages instead.
+    /// </summary>
+    public class Shower
+    {
+        public Shower(Form owner)
+        {
+            Owner = owner;
+        }
+
+        public Form Owner { get; set; }
+
+        public virtual void PopupMessageBox(string strMessage)
+        {
+            PopupMessageBoxWithTitle(strMessage, Owner == null ? string.Empty : Owner.Text);
+        }
+
+        public virtual void PopupMessageBoxWithTitle(string strMessage, string strTitle)
+        {
+            if (IsOwnerShown())
+                MessageBox.Show(Owner, strMessage, strTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            else
+                MessageBox.Show(strMessage, strTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        public virtual void PopupErrorMessageBox(Exception exception)
+        {
+            if (IsOwnerShown())
+                MessageBox.Show(Owner, exception.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            else
+                MessageBox.Show(exception.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        /// <summary>
+        /// Shows an error with no owner form, for when there is none left to own it.
+        /// </summary>
+        public static void PopupErrorMessageBox(string strMessage, Exception exception)
+        {
+            MessageBox.Show(strMessage, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        private bool IsOwnerShown()
+        {
+            return Owner != null && !Owner.IsDisposed && Owner.Visible;
+        }
+    }
+}
+
+namespace XRite.Localization
+{
+    /// <summary>
+    /// Localized strings from the resource set that the derived class names, in its own assembly.
+    /// A key that is not there comes back as itself.
+    /// </summary>
+    public abstract class ResourceBundle
+    {
+        private ResourceManager m_resourceManager;
+
+        protected abstract string GetResXStringLocation();
+
+        public string GetString(string strKey)
+        {
+            if (m_resourceManager == null)
+                m_resourceManager = new ResourceManager(GetResXStringLocation(), GetType().Assembly);
+            return m_resourceManager.GetString(strKey, CultureInfo.CurrentUICulture) ?? strKey;
+        }
+    }
+}
