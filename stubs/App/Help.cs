@@ -48,6 +48,7 @@ namespace XRite.Help.UI
             textBox.Text = strText;
             helpForm.Controls.Add(textBox);
             helpForm.Show(m_owner);
+            textBox.Select(0, 0);
         }
     }
 }
