@@ -103,7 +103,9 @@ namespace ConfigurationEditor.Tests
                 GrayBalanceTintValues before = tab.DataSource.LoadDefaultGrayBalancePercents(EGrayBalanceType.N0_75);
 
                 Ui.Type(tab.Field("m_btnGBPercent23"), "33");
+                Assert.Equal("19", tab.Field("m_btnGBPercent33").Text);
                 Ui.Type(tab.Field("m_btnGBPercent31"), "120");
+                Assert.Equal("99", tab.Field("m_btnGBPercent31").Text);
 
                 GrayBalanceTintValues row2 = tab.DataSource.LoadDefaultGrayBalancePercents(EGrayBalanceType.N1_14_45);
                 GrayBalanceTintValues row3 = tab.DataSource.LoadDefaultGrayBalancePercents(EGrayBalanceType.N1_22);
