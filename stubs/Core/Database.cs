@@ -22,7 +22,7 @@ namespace XRite.Utility.DB
         /// <summary>
         /// The schema with default rows, copied beside the program.
         /// </summary>
-        public const string SchemaFileName = "ConfigurationDatabase.sql";
+        private const string SchemaFileName = "ConfigurationDatabase.sql";
 
         private static SqliteConnection s_connection;
 

@@ -17,10 +17,7 @@ namespace XRite.UI.Scalable.Control
         public ScalableListBoxItem(object listBoxObject, EListBoxItemType eItemType)
         {
             m_object = listBoxObject;
-            ItemType = eItemType;
         }
-
-        public EListBoxItemType ItemType { get; private set; }
 
         public object GetListBoxObject()
         {
