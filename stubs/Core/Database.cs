@@ -12,6 +12,8 @@ using Mono.Data.Sqlite;
 using XRite.ColorEnumerations;
 using XRite.Utility.DB;
 
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("ConfigurationEditor.Tests")]
+
 namespace XRite.Utility.DB
 {
     /// <summary>

@@ -75,24 +75,16 @@ namespace ConfigurationEditor.Tests
             using (new TestDatabase())
             {
                 var tab = new Tab();
-                var rows = new Dictionary<ECalculationType, EAttributeType>
+                var rows = new[]
                 {
-                    { ECalculationType.DENSITY, EAttributeType.DENSITY }, { ECalculationType.TINTS, EAttributeType.DENSITY },
-                    { ECalculationType.DELTA_E, EAttributeType.DELTA_E }, { ECalculationType.GRAY_BALANCE, EAttributeType.GRAY_BALANCE_LAB_VALUES },
-                    { ECalculationType.GRAYNESS, EAttributeType.GRAYNESS }, { ECalculationType.PRINT_CONTRAST, EAttributeType.PRINT_CONTRAST },
-                    { ECalculationType.DOT_GAIN, EAttributeType.DOT_GAIN }, { ECalculationType.TRAP, EAttributeType.TRAPPING },
-                    { ECalculationType.HUE_ERROR, EAttributeType.HUE_ERROR }, { ECalculationType.BRIGHTNESS, EAttributeType.BRIGHTNESS },
+                    (ECalculationType.DENSITY, EAttributeType.DENSITY, EPatchType.SOLID), (ECalculationType.TINTS, EAttributeType.DENSITY, EPatchType.TINT),
+                    (ECalculationType.DELTA_E, EAttributeType.DELTA_E, EPatchType.SOLID), (ECalculationType.GRAY_BALANCE, EAttributeType.GRAY_BALANCE_LAB_VALUES, EPatchType.IMAGE),
+                    (ECalculationType.GRAYNESS, EAttributeType.GRAYNESS, EPatchType.GRAY), (ECalculationType.PRINT_CONTRAST, EAttributeType.PRINT_CONTRAST, EPatchType.TINT),
+                    (ECalculationType.DOT_GAIN, EAttributeType.DOT_GAIN, EPatchType.TINT), (ECalculationType.TRAP, EAttributeType.TRAPPING, EPatchType.TRAPPING),
+                    (ECalculationType.HUE_ERROR, EAttributeType.HUE_ERROR, EPatchType.SOLID), (ECalculationType.BRIGHTNESS, EAttributeType.BRIGHTNESS, EPatchType.BRIGHTNESS),
                 };
-                var patches = new Dictionary<ECalculationType, EPatchType>
-                {
-                    { ECalculationType.DENSITY, EPatchType.SOLID }, { ECalculationType.TINTS, EPatchType.TINT },
-                    { ECalculationType.DELTA_E, EPatchType.SOLID }, { ECalculationType.GRAY_BALANCE, EPatchType.IMAGE },
-                    { ECalculationType.GRAYNESS, EPatchType.GRAY }, { ECalculationType.PRINT_CONTRAST, EPatchType.TINT },
-                    { ECalculationType.DOT_GAIN, EPatchType.TINT }, { ECalculationType.TRAP, EPatchType.TRAPPING },
-                    { ECalculationType.HUE_ERROR, EPatchType.SOLID }, { ECalculationType.BRIGHTNESS, EPatchType.BRIGHTNESS },
-                };
-                foreach (ECalculationType eType in rows.Keys)
-                    tab.DataSource.StoreDefaultTargetTolerance(new TarTolData(0f, (int)eType + 1, (int)eType + 20), rows[eType], patches[eType]);
+                foreach (var (eType, eAttribute, ePatch) in rows)
+                    tab.DataSource.StoreDefaultTargetTolerance(new TarTolData(0f, (int)eType + 1, (int)eType + 20), eAttribute, ePatch);
                 tab.DataSource.StoreDefaultTargetTolerance(new TarTolData(0f, 0f, 42f), EAttributeType.BASIC_GB, EPatchType.IMAGE);
 
                 using (Ui.Show(tab.Pnl))

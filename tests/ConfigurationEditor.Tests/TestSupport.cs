@@ -28,18 +28,8 @@ namespace ConfigurationEditor.Tests
 
         public object Scalar(string strSql, params object[] parameters)
         {
-            using (IDbCommand command = DataBaseConnectionSingleton.GetSqlConnection().CreateCommand())
-            {
-                command.CommandText = strSql;
-                for (int i = 0; i < parameters.Length; i++)
-                {
-                    IDbDataParameter parameter = command.CreateParameter();
-                    parameter.ParameterName = "@p" + i;
-                    parameter.Value = parameters[i];
-                    command.Parameters.Add(parameter);
-                }
+            using (IDbCommand command = DataBaseConnectionSingleton.CreateCommand(DataBaseConnectionSingleton.GetSqlConnection(), strSql, parameters))
                 return command.ExecuteScalar();
-            }
         }
 
         public void Dispose()
