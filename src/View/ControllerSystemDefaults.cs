@@ -72,12 +72,8 @@ namespace ConfigurationEditor.View
         {
             try
             {
-                // Set before loading, so if a load fails the new type is still current and later
-                // edits are stored under it.
-                m_currentCalculationType = eCalculationType;
-
                 // A type not listed here leaves the previous tolerance data on the panel.
-                switch (m_currentCalculationType)
+                switch (eCalculationType)
                 {
                     case ECalculationType.DENSITY:
                         m_pnl.ToleranceData = m_dataSource.LoadDefaultTargetTolerance(EAttributeType.DENSITY, EPatchType.SOLID);
@@ -99,8 +95,8 @@ namespace ConfigurationEditor.View
                     case ECalculationType.GRAY_BALANCE:
                         // Gray balance is the only type that shows the range, which is read from
                         // the BASIC_GB row.
-                        m_pnl.ToleranceData = m_dataSource.LoadDefaultTargetTolerance(EAttributeType.GRAY_BALANCE_LAB_VALUES, EPatchType.IMAGE);
                         m_pnl.RangeData = m_dataSource.LoadDefaultTargetTolerance(EAttributeType.BASIC_GB, EPatchType.IMAGE);
+                        m_pnl.ToleranceData = m_dataSource.LoadDefaultTargetTolerance(EAttributeType.GRAY_BALANCE_LAB_VALUES, EPatchType.IMAGE);
                         m_pnl.RangeVisible = true;
                         break;
 
@@ -133,10 +129,15 @@ namespace ConfigurationEditor.View
                         m_pnl.RangeVisible = false;
                         break;
                 }
+
+                // Set only after a successful load, so later edits store the shown data back to
+                // the rows it came from.
+                m_currentCalculationType = eCalculationType;
             }
             catch (Exception e)
             {
-                // Errors are shown, not thrown, and the panel keeps whatever data it already had.
+                // Errors are shown, not thrown, and the panel keeps whatever data it already had,
+                // with the previous type still current.
                 m_shower.PopupErrorMessageBox(e);
             }
 

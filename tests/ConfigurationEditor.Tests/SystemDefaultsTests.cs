@@ -151,18 +151,28 @@ namespace ConfigurationEditor.Tests
             }
         }
 
-        [Fact]
-        public void ACalculationWithoutAStoredRowShowsTheErrorAndKeepsTheShownData()
+        /// <summary>
+        /// Gray balance reads two rows; BASIC_GB is its range row.
+        /// </summary>
+        [Theory]
+        [InlineData("HUE_ERROR", "m_btnConfigHueError")]
+        [InlineData("BASIC_GB", "m_btnConfigGrayBalance")]
+        public void ACalculationWithoutAStoredRowShowsTheErrorAndKeepsTheShownData(string strMissingAttribute, string strButton)
         {
             using (var db = new TestDatabase())
             {
-                db.Scalar("DELETE FROM DefaultTargetTolerance WHERE AttributeType = 'HUE_ERROR'");
+                db.Scalar("DELETE FROM DefaultTargetTolerance WHERE AttributeType = @p0", strMissingAttribute);
                 var tab = new Tab();
 
-                Ui.Click(tab.Radio("m_btnConfigHueError"));
+                Ui.Click(tab.Radio(strButton));
 
                 Assert.Single(tab.Shower.Errors);
                 Assert.Equal(0.07f, tab.Pnl.ToleranceData.ActionTolerance, 3);
+
+                // An edit of the shown data goes back to the density row it came from, and only there.
+                Ui.Type(tab.Fields("m_pnlTarTolDataWidgetTolerances")[2], "7.5");
+                Assert.Equal(1, RowsWithControlTolerance(db, 7.5f));
+                Assert.Equal(7.5f, tab.DataSource.LoadDefaultTargetTolerance(EAttributeType.DENSITY, EPatchType.SOLID).ControlTolerance);
             }
         }
 
