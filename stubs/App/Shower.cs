@@ -27,18 +27,12 @@ namespace GenericGUI
 
         public virtual void PopupMessageBoxWithTitle(string strMessage, string strTitle)
         {
-            if (IsOwnerShown())
-                MessageBox.Show(Owner, strMessage, strTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
-            else
-                MessageBox.Show(strMessage, strTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            Show(strMessage, strTitle, MessageBoxIcon.Information);
         }
 
         public virtual void PopupErrorMessageBox(Exception exception)
         {
-            if (IsOwnerShown())
-                MessageBox.Show(Owner, exception.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            else
-                MessageBox.Show(exception.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            Show(exception.Message, "Error", MessageBoxIcon.Error);
         }
 
         /// <summary>
@@ -49,9 +43,15 @@ namespace GenericGUI
             MessageBox.Show(strMessage, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
-        private bool IsOwnerShown()
+        /// <summary>
+        /// Owned by the form while it is shown; else with no owner.
+        /// </summary>
+        private void Show(string strMessage, string strTitle, MessageBoxIcon eIcon)
         {
-            return Owner != null && !Owner.IsDisposed && Owner.Visible;
+            if (Owner != null && !Owner.IsDisposed && Owner.Visible)
+                MessageBox.Show(Owner, strMessage, strTitle, MessageBoxButtons.OK, eIcon);
+            else
+                MessageBox.Show(strMessage, strTitle, MessageBoxButtons.OK, eIcon);
         }
     }
 }
