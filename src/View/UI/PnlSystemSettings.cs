@@ -15,7 +15,7 @@ namespace ConfigurationEditor.View.UI
 {
 	/// <summary>
 	/// Two selectable lists, density status and illuminant/observer, whose picks are passed on as
-	/// events with the list box as sender.
+	/// events with the picked list item as sender.
 	/// </summary>
 	public class PnlSystemSettings : XRite.UI.Scalable.Control.ScalablePanel
 	{
@@ -58,12 +58,12 @@ namespace ConfigurationEditor.View.UI
 		//	InitializeDensityStatusListBoxWithItems
 		//
 		//===================================================================================
-		public void InitializeDensityStatusListBoxWithItems( EDensityStatus[] EDensityStatus, EDensityStatus eDensityStatusDefault)
+		public void InitializeDensityStatusListBoxWithItems( EDensityStatus[] eDensityStatuses, EDensityStatus eDensityStatusDefault)
 		{
 			// Get the localized strings from the ResourceBundle.
 			ResourceBundle resourceBundle = ResourceBundleConfigurationEditor.GetResourceBundleConfigurationEditor();
 
-			foreach( EDensityStatus eDStatus in EDensityStatus )
+			foreach( EDensityStatus eDStatus in eDensityStatuses )
 			{
 				// The enum name is the resource key. The displayed text is the localized string
 				// looked up under that name.
@@ -73,9 +73,9 @@ namespace ConfigurationEditor.View.UI
 
 			// This is a new item built the same way as in the loop, so it has the same status and
 			// text as the matching list entry.
-			TDensityStatusItem __eDensityStatusDefault = new TDensityStatusItem(eDensityStatusDefault, resourceBundle.GetString(eDensityStatusDefault.ToString()));
+			TDensityStatusItem tDensityStatusDefault = new TDensityStatusItem(eDensityStatusDefault, resourceBundle.GetString(eDensityStatusDefault.ToString()));
 
-			m_lstbxStatus.SelectListBoxObject(__eDensityStatusDefault);
+			m_lstbxStatus.SelectListBoxObject(tDensityStatusDefault);
 		}
 
 		//===================================================================================
@@ -87,8 +87,8 @@ namespace ConfigurationEditor.View.UI
 		{
 			if( eIlluminantObserverSelectedDelegate != null )
 			{
-				// The list box's sender and event args are passed on unchanged. Listeners must
-				// query the list box to find which item was picked.
+				// The list box's sender, the picked item, and event args are passed on unchanged.
+				// Listeners read the picked value from the item.
 				eIlluminantObserverSelectedDelegate(sender, e);
 			}
 		}
