@@ -87,8 +87,8 @@ namespace ConfigurationEditor.View.UI
 		{
 			if( eIlluminantObserverSelectedDelegate != null )
 			{
-				// The list box's sender, the picked item, and event args are passed on unchanged.
-				// Listeners read the picked value from the item.
+				// The sender, which is the picked list item, and the event args are passed on
+				// unchanged. Listeners read the picked value from the item.
 				eIlluminantObserverSelectedDelegate(sender, e);
 			}
 		}
